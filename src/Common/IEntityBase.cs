@@ -1,0 +1,6 @@
+namespace CRM.DataEntity.Common
+{
+    public interface IEntityBase
+    {
+    }
+}
