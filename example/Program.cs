@@ -10,7 +10,6 @@ namespace CRM.DataEntity.Example
             CallCenterConfigEntity config = new CallCenterConfigEntity();
             config.Provider = "Avaya";
             config.CtiIP = "localhost";
-            config.CtiPort = "4000";
             Console.WriteLine("IsConfig: " + config.IsConfig);
             config.WorkMode = "1";
             Console.WriteLine("IsConfig: " + config.IsConfig);
@@ -26,7 +25,6 @@ namespace CRM.DataEntity.Example
             history.BusinessType = callOut.BusinessType;
             history.BillCode = callOut.BillCode;
             history.PhoneNum = callOut.PhoneNum;
-            Console.WriteLine("History: " + history.RecordID + " " + history.PhoneNum);
 
             try
             {
