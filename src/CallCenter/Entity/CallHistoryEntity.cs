@@ -18,7 +18,7 @@ namespace CRM.DataEntity.CallCenter
             {
                 if (!string.IsNullOrEmpty(value) && value.Length > 100)
                 {
-                    throw new System.ArgumentOutOfRangeException("Invalid value for record ID", value, value.ToString());
+                    throw new System.ArgumentOutOfRangeException("Invalid value for record ID", value, value);
                 }
                 _recordID = value;
             }
@@ -31,7 +31,7 @@ namespace CRM.DataEntity.CallCenter
             {
                 if (!string.IsNullOrEmpty(value) && value.Length > 200)
                 {
-                    throw new System.ArgumentOutOfRangeException("Invalid value for business type", value, value.ToString());
+                    throw new System.ArgumentOutOfRangeException("Invalid value for business type", value, value);
                 }
                 _businessType = value;
             }
@@ -44,7 +44,7 @@ namespace CRM.DataEntity.CallCenter
             {
                 if (!string.IsNullOrEmpty(value) && value.Length > 100)
                 {
-                    throw new System.ArgumentOutOfRangeException("Invalid value for bill code", value, value.ToString());
+                    throw new System.ArgumentOutOfRangeException("Invalid value for bill code", value, value);
                 }
                 _billCode = value;
             }
@@ -57,7 +57,7 @@ namespace CRM.DataEntity.CallCenter
             {
                 if (!string.IsNullOrEmpty(value) && value.Length > 100)
                 {
-                    throw new System.ArgumentOutOfRangeException("Invalid value for phone Num", value, value.ToString());
+                    throw new System.ArgumentOutOfRangeException("Invalid value for phone Num", value, value);
                 }
                 _phoneNum = value;
             }
